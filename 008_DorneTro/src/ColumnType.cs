@@ -1,0 +1,13 @@
+namespace DorneTro
+{
+    /// <summary>
+    /// Column kinds used by the FCL helper classes.
+    /// </summary>
+    public enum ColumnType
+    {
+        colString,
+        colValor,
+        colDateTime,
+        colDefValues
+    }
+}
