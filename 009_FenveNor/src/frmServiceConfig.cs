@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.ServiceProcess;
 using System.Resources;
 using CyveVia;
+using TelneLix;
 
 namespace FenveNor
 {
@@ -47,14 +48,14 @@ namespace FenveNor
             this.Text = String.Format("Jalridor Com Tabaco Config (v{0})", srvVer.ServiceVersion());
 
             lvwServers.AppendColumn("Server", "Nome", 105, System.Windows.Forms.HorizontalAlignment.Left,
-                                    ColumnType.ctString, 0, "");
+                                    ColumnType.colString, 0, "");
             lvwServers.AppendColumn("DB", "Código", 50, System.Windows.Forms.HorizontalAlignment.Left,
-                                    ColumnType.ctString, 0, "");
+                                    ColumnType.colString, 0, "");
             lvwServers.AppendColumn("Descricao", "Descrição", 441, System.Windows.Forms.HorizontalAlignment.Left,
-                                    ColumnType.ctString, 0, "");
+                                    ColumnType.colString, 0, "");
             // Zero-width column that holds the record number used to select, edit and delete rows.
             lvwServers.AppendColumn("NumRegisto", "NumRegisto", 0, System.Windows.Forms.HorizontalAlignment.Left,
-                                    ColumnType.ctString, 0, "", true);
+                                    ColumnType.colString, 0, "", true);
             //Only one postion can be selected
             lvwServers.MultiSelect = false;
 
@@ -344,7 +345,7 @@ namespace FenveNor
             try
             {
                 bool Started = false;
-                if (!butStop.Enabled)
+                if (butStop.Enabled)
                 {
                     Started = true;
                     butStop_Click(null, null);

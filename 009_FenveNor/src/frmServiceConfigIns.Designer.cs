@@ -34,7 +34,7 @@ namespace FenveNor
             this.label2 = new System.Windows.Forms.Label();
             this.txtPassword = new System.Windows.Forms.TextBox();
             this.label3 = new System.Windows.Forms.Label();
-            this.eselDB = new CyveVia.eCombo();
+            this.eselDB = new RallaTro.eCombo();
             this.label4 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.lblInfoEmpresa = new System.Windows.Forms.Label();
@@ -205,7 +205,7 @@ namespace FenveNor
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.TextBox txtPassword;
         private System.Windows.Forms.Label label3;
-        private CyveVia.eCombo eselDB;
+        private RallaTro.eCombo eselDB;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label lblInfoEmpresa;

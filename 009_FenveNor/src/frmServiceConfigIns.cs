@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using CyveVia;
+using TelneLix;
 using System.Data.SqlClient;
 using System.Text;
 using System.Collections.Generic;
