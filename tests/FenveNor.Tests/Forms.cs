@@ -23,21 +23,33 @@ namespace FenveNor.Tests
             form.GetType().GetMethod(handler, Any).Invoke(form, new object[] { null, null });
         }
 
-        // Runs action, answering every message box it shows; returns their texts.
-        public static List<string> Answering(DialogResult answer, Action action)
+        // Runs action; each window it opens (a dialog, a message box) is handed once to handle, which closes it.
+        public static void Modal(Action action, Action<Form> handle)
         {
-            List<string> texts = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            Exception failure = null;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(seen.Add).ToList())
                 {
-                    texts.Add((string)box.GetType().GetField("msgbox_text", Any).GetValue(box));
-                    box.DialogResult = answer;
+                    try { handle(f); } catch (Exception ex) { failure = failure ?? ex; f.Close(); }
                 }
             };
             timer.Start();
             try { action(); } finally { timer.Dispose(); }
+            if (failure != null) throw new InvalidOperationException("failed in a window", failure);
+        }
+
+        // Runs action, answering every message box it shows; returns their texts.
+        public static List<string> Answering(DialogResult answer, Action action)
+        {
+            List<string> texts = new List<string>();
+            Modal(action, box =>
+            {
+                texts.Add((string)box.GetType().GetField("msgbox_text", Any).GetValue(box));
+                box.DialogResult = answer;
+            });
             return texts;
         }
 

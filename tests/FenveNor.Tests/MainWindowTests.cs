@@ -8,7 +8,8 @@ using Xunit;
 
 namespace FenveNor.Tests
 {
-    // The main window over the local store and the service stand-in (jobs P1, P3-P6).
+    // The main window over the local store, the SQL Server stand-in and the service stand-in (jobs P1, P3-P6).
+    [Collection("sqlserver")]
     public class MainWindowTests
     {
         [Fact]
@@ -16,15 +17,17 @@ namespace FenveNor.Tests
         {
             ServiceConfig cfg = Forms.EmptyStore();
             Forms.AddServer(cfg, "127.0.0.1,1", "EuroGest0001", "pw");
+            Forms.AddServer(cfg, SqlServerFixture.Server, "EuroGest0002", SqlServerFixture.Password);
             Forms.InstallService("Stopped");
             using (frmServiceConfig form = new frmServiceConfig())
             {
                 eListView lvw = Forms.Get<eListView>(form, "lvwServers");
                 Assert.Equal("Jalridor Com Tabaco Config (v20231219)", form.Text);
-                Assert.Equal(1, lvw.Items.Count);
+                Assert.Equal(2, lvw.Items.Count);
                 Assert.Equal("127.0.0.1,1", lvw.getColumnValue(0, "Server", false));
                 Assert.Equal("0001", lvw.getColumnValue(0, "DB", false));
                 Assert.StartsWith("Ocorreu uma falha ao ligar ao servidor: ", (string)lvw.getColumnValue(0, "Descricao", false));
+                Assert.Equal("0002 - Distribuidora do Norte, SA (2024)", lvw.getColumnValue(1, "Descricao", false));
                 Assert.True(lvw.Items[0].Selected);
                 Assert.False(Forms.Get<CheckBox>(form, "chkRequestLog").Checked);
                 Assert.Equal(new DateTime(2023, 12, 21), Forms.Get<DateTimePicker>(form, "dtDataMuda_v2").Value);
@@ -61,7 +64,7 @@ namespace FenveNor.Tests
                 Assert.Equal(2, lvw.Items.Count);
 
                 Forms.Answering(DialogResult.Yes, () => Forms.Click(form, "butEliminar_Click"));
-                Assert.Equal(1, lvw.Items.Count);
+                Assert.Single(lvw.Items);
                 Assert.Equal(kept.NumRegisto.ToString(), lvw.Items[0].Name);
                 Assert.Equal(new[] { kept.NumRegisto }, new ServiceConfig().Servers.Select(s => s.NumRegisto));
             }
