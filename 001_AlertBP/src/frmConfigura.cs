@@ -19,7 +19,7 @@ namespace AlertBP
         private System.Windows.Forms.Label lblInfoEmpresa;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label4;
-        private DorneTro.eCombo eselDB;
+        private RallaTro.eCombo eselDB;
         private System.Windows.Forms.TextBox txtPassword;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.TextBox txtLogin;
@@ -70,9 +70,9 @@ namespace AlertBP
                 return;
             if (txtLogin.Text.Trim().Length == 0)
                 return;
-            List<DorneTro.listDB> dbList = new List<DorneTro.listDB>();
+            List<FenveNor.listDB> dbList = new List<FenveNor.listDB>();
             //Obtem uma lista de todas as dbs
-            SqlConnection ecn = new SqlConnection(DorneTro.MainMod.ConnStrManual(txtServer.Text, "master", txtLogin.Text, txtPassword.Text));
+            SqlConnection ecn = new SqlConnection(TelneLix.MainMod.ConnStrManual(txtServer.Text, "master", txtLogin.Text, txtPassword.Text));
 
             try
             {
@@ -85,7 +85,7 @@ namespace AlertBP
                 SqlDataReader dr = ecmd.ExecuteReader();
                 while (dr.Read())
                 {
-                    DorneTro.listDB adb = new DorneTro.listDB();
+                    FenveNor.listDB adb = new FenveNor.listDB();
                     adb.DBName = dr["name"].ToString();
                     dbList.Add(adb);
                 }
@@ -93,7 +93,7 @@ namespace AlertBP
                 // the same connection.
                 dr.Close();
                 //obter infos
-                foreach (DorneTro.listDB adb in dbList)
+                foreach (FenveNor.listDB adb in dbList)
                 {
                     // Each database is tried on its own. One that cannot be opened or lacks
                     // ParamGeral is listed as "db_offline", and the loop continues. Saving rejects
@@ -119,7 +119,7 @@ namespace AlertBP
                 // The blank first pair gives an empty key, which the selection handler and the
                 // save step treat as "no database chosen".
                 slist.AppendFormat("{0}:{1};", "", "");
-                foreach (DorneTro.listDB adb in dbList)
+                foreach (FenveNor.listDB adb in dbList)
                     slist.AppendFormat("{0}:{1};", adb.DBName, adb.DBDesc);
                 eselDB.Lista = slist.ToString();
                 lblInfoEmpresa.Text = "Ainda não selecionou empresa.";
@@ -131,7 +131,7 @@ namespace AlertBP
                 lblInfoEmpresa.Text = string.Format("Não foi possível estabelecer uma ligação ao servidor\r\n{0}",
                     erro.Message);
             }
-            eselDB.onSelClick += new DorneTro.eCombo.onSelClickEventHandler(EselDB_onSelClick);
+            eselDB.onSelClick += new RallaTro.eCombo.onSelClickEventHandler(EselDB_onSelClick);
         }
         private void EselDB_onSelClick(object Sender, string Chave)
         {
@@ -144,7 +144,7 @@ namespace AlertBP
             try
             {
                 // This connection opens the selected database directly instead of master.
-                SqlConnection ecn = new SqlConnection(DorneTro.MainMod.ConnStrManual(txtServer.Text, eselDB.Chave, txtLogin.Text, txtPassword.Text));
+                SqlConnection ecn = new SqlConnection(TelneLix.MainMod.ConnStrManual(txtServer.Text, eselDB.Chave, txtLogin.Text, txtPassword.Text));
                 ecn.Open();
                 SqlCommand ecmd = new SqlCommand();
 
@@ -173,7 +173,7 @@ namespace AlertBP
         private void butGravar_Click(object sender, EventArgs e)
         {
             int newt = 0;
-            newt = DorneTro.MainMod.drint(txtRefreshInterval.Text);
+            newt = TelneLix.MainMod.drint(txtRefreshInterval.Text);
             // The value is accepted only if the parsed integer prints back as exactly the typed
             // text, so input such as "030" or " 30" is refused.
             if (!newt.ToString().Equals(txtRefreshInterval.Text))
@@ -255,7 +255,7 @@ namespace AlertBP
             this.butCancelar = new System.Windows.Forms.Button();
             this.txtJalridorURL = new System.Windows.Forms.TextBox();
             this.label7 = new System.Windows.Forms.Label();
-            this.eselDB = new DorneTro.eCombo();
+            this.eselDB = new RallaTro.eCombo();
             this.SuspendLayout();
             // 
             // butLigar
@@ -366,7 +366,7 @@ namespace AlertBP
             // 
             // butGravar
             // 
-            this.butGravar.Image = global::AlertBP.Properties.Resources.save_24;
+            this.butGravar.Image = global::FenveNor.Properties.Resources.save_24;
             this.butGravar.Location = new System.Drawing.Point(260, 367);
             this.butGravar.Name = "butGravar";
             this.butGravar.Size = new System.Drawing.Size(102, 55);
@@ -378,7 +378,7 @@ namespace AlertBP
             // 
             // butCancelar
             // 
-            this.butCancelar.Image = global::AlertBP.Properties.Resources.cancel_24;
+            this.butCancelar.Image = global::FenveNor.Properties.Resources.cancel_24;
             this.butCancelar.Location = new System.Drawing.Point(368, 367);
             this.butCancelar.Name = "butCancelar";
             this.butCancelar.Size = new System.Drawing.Size(102, 55);

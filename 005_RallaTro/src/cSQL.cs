@@ -4,6 +4,7 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Data;
 using System.Diagnostics;
+using TelneLix;
 
 namespace RallaTro
 {
@@ -36,7 +37,7 @@ namespace RallaTro
             cmd.Parameters.Add("@DbName", SqlDbType.VarChar, 128).Value = dbName;
             cmd.CommandText = "Select COUNT(name) from sysdatabases where name=@DbName";
             try {
-                int recCount = efun.drInt(cmd.ExecuteScalar());
+                int recCount = MainMod.drint(cmd.ExecuteScalar());
            
                 if (recCount > 0) {
                     functionReturnValue = true;

@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.Data.SQLite;
 using System.IO;
 using System.Text;
+using TelneLix;
 
 namespace RallaTro
 {
@@ -112,7 +113,7 @@ namespace RallaTro
                 sb.AppendFormat("text {0} COLLATE NOCASE",strNull);
             } else if (datatype == defDataType.dtText_CS) {
                 sb.AppendFormat("text {0} COLLATE BINARY",strNull);
-            } else if (datatype == defDataType.dtText_CS) {
+            } else if (datatype == defDataType.dtInteger) {
                 sb.AppendFormat("integer {0} ",strNull);
             } else if (datatype == defDataType.dtReal) {
                 sb.AppendFormat("real {0}",strNull);
@@ -187,12 +188,12 @@ namespace RallaTro
         public static String DateTimeToDBValue(DateTime value) {
             return String.Format("{0}-{1}-{2}T{3}:{4}:{5}.{6}",
                         value.Year.ToString(),
-                        efun.Zerar(value.Month.ToString(),2),
-                        efun.Zerar(value.Day.ToString(),2),
-                        efun.Zerar(value.Hour.ToString(), 2),
-                        efun.Zerar(value.Minute.ToString(), 2),
-                        efun.Zerar(value.Second.ToString(), 2),
-                        efun.Zerar(value.Millisecond.ToString(), 3));
+                        MainMod.Zerar(value.Month.ToString(),2),
+                        MainMod.Zerar(value.Day.ToString(),2),
+                        MainMod.Zerar(value.Hour.ToString(), 2),
+                        MainMod.Zerar(value.Minute.ToString(), 2),
+                        MainMod.Zerar(value.Second.ToString(), 2),
+                        MainMod.Zerar(value.Millisecond.ToString(), 3));
 
         }
 
@@ -203,13 +204,13 @@ namespace RallaTro
         public static DateTime DateTimeFromDBValue(string value) {
             DateTime functionReturnValue = DateTime.MinValue;
             try {
-                int nYear = efun.drInt(value.Substring(0, 4));
-                int nMonth = efun.drInt(value.Substring(5, 2));
-                int nDay = efun.drInt(value.Substring(8, 2));
-                int nHour = efun.drInt(value.Substring(11, 2));
-                int nMinute = efun.drInt(value.Substring(14, 2));
-                int nSecond = efun.drInt(value.Substring(17, 2));
-                int nMillisecond = efun.drInt(value.Substring(20, 3));
+                int nYear = MainMod.drint(value.Substring(0, 4));
+                int nMonth = MainMod.drint(value.Substring(5, 2));
+                int nDay = MainMod.drint(value.Substring(8, 2));
+                int nHour = MainMod.drint(value.Substring(11, 2));
+                int nMinute = MainMod.drint(value.Substring(14, 2));
+                int nSecond = MainMod.drint(value.Substring(17, 2));
+                int nMillisecond = MainMod.drint(value.Substring(20, 3));
 
                 functionReturnValue = new DateTime(nYear, nMonth, nDay, nHour, nMinute, nSecond, nMillisecond);
 

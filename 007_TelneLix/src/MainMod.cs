@@ -75,9 +75,22 @@ namespace TelneLix
         // Pasta de configuração partilhada pelo serviço e pela configuração; criada se não existir
         public static string getConfigPath(string app)
         {
-            string path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), app);
+            return getConfigPath(app, false);
+        }
+
+        // userFolder: a pasta do utilizador em vez da partilhada
+        public static string getConfigPath(string app, bool userFolder)
+        {
+            string path = Path.Combine(Environment.GetFolderPath(userFolder ? Environment.SpecialFolder.ApplicationData
+                                                                            : Environment.SpecialFolder.CommonApplicationData), app);
             Directory.CreateDirectory(path);
             return path;
+        }
+
+        // Completa value com zeros à esquerda até len caracteres
+        public static string Zerar(string value, int len)
+        {
+            return value.PadLeft(len, '0');
         }
 
         // Centra o form child sobre o form parent

@@ -318,6 +318,10 @@ namespace nsoftware.Sys.Internal.Private
 
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)] public class CIPHlpAPI
     {
+        internal const uint AF_UNSPEC = 0;
+        internal const int ERROR_SUCCESS = (int)SystemErrors.ERROR_SUCCESS;
+        internal const int ERROR_BUFFER_OVERFLOW = (int)SystemErrors.ERROR_BUFFER_OVERFLOW;
+
         [System.Runtime.InteropServices.DllImport("IPHlpAPI.dll", CharSet = CharSet.Auto)]
         internal static extern int GetNetworkParams(IntPtr info, ref Int32 size);
 
@@ -645,7 +649,7 @@ namespace nsoftware.Sys.Internal.Private
                     SecondaryWINSServer = adapterInfo.FirstWinsServerAddress.Next.Address.ToString();
             }
 
-            for (PIP_ADAPTER_UNICAST_ADDRESS toAddr = adapterInfo.FirstGatewayAddress; toAddr != null; toAddr = toAddr.Next)
+            for (PIP_ADAPTER_DNS_SERVER_ADDRESS toAddr = adapterInfo.FirstGatewayAddress; toAddr != null; toAddr = toAddr.Next)
             {
                 if (Gateways.Length > 0)
                     Gateways += " ";

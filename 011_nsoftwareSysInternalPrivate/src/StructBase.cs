@@ -20,6 +20,7 @@ namespace nsoftware.Sys.Internal.Private {
     /// </summary>
     protected static int CHAR_WIDTH = (os == PlatformID.Win32Windows) ? 1 : Marshal.SystemDefaultCharSize;
     protected static int PTR_SIZE = IntPtr.Size;
+    protected static int INT_SIZE = 4;
     bool wordBounded = false;
     bool ansi = true;
 

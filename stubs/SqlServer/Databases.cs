@@ -145,6 +145,12 @@ namespace SqlServer
             sql = Regex.Replace(sql, @"\bsystem_user\b", "'" + login.Replace("'", "''") + "'", I);
             // The stand-in's one login is the server's administrator.
             sql = Regex.Replace(sql, @"\bis_srvrolemember\s*\(\s*'(\w+)'\s*\)", m => m.Groups[1].Value.ToLower() == "sysadmin" ? "1" : "0", I);
+            // identity columns become SQLite's own row ids; a primary key added later becomes a unique index
+            sql = Regex.Replace(sql, @"\b(?:numeric|decimal|int|bigint)\s*(?:\(\s*\d+\s*(?:,\s*\d+\s*)?\))?\s+identity\s*(?:\(\s*\d+\s*,\s*\d+\s*\))?",
+                                "integer primary key autoincrement", I);
+            sql = Regex.Replace(sql, @"^\s*alter\s+table\s+(\S+)\s+with\s+nocheck\s+add\s+constraint\s+(\S+)\s+primary\s+key\s+(?:non)?clustered\s*\(",
+                                "create unique index $2 on $1 (", I);
+            sql = Regex.Replace(sql, @"^(\s*create\s+(?:unique\s+)?)(?:non)?clustered\s+(index\b)", "$1$2", I);
             return TopToLimit(sql);
         }
 

@@ -311,6 +311,18 @@ namespace SqlServer
                 dbs.Create(m.Groups[1].Value);
                 return new StatementResult();
             }
+            // SQLite keeps any value in any column: altering a column's type only needs the column.
+            m = Regex.Match(sql, @"^\s*alter\s+table\s+\[?(\w+)\]?\s+alter\s+column\s+\[?(\w+)\]?", RegexOptions.IgnoreCase);
+            if (m.Success)
+            {
+                StatementResult cols = Databases.Execute(conn, tran, string.Format("Select name from pragma_table_info('{0}')", m.Groups[1].Value), parameters);
+                if (!cols.Rows.Any(r => m.Groups[2].Value.Equals((string)r[0], StringComparison.OrdinalIgnoreCase)))
+                {
+                    throw new SqlError(4924, 16, string.Format("ALTER TABLE ALTER COLUMN failed because column '{0}' does not exist in table '{1}'.",
+                                                               m.Groups[2].Value, m.Groups[1].Value));
+                }
+                return new StatementResult();
+            }
             if (database == "master") dbs.RefreshMaster(conn);
             return Databases.Execute(conn, tran, Databases.Translate(sql, login), parameters);
         }

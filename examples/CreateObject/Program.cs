@@ -1,0 +1,128 @@
+// The COM host's part, as CreateObject("ProgId") and a late-bound call would do it:
+//   CreateObject <class>[(ctorArg,...)] [<member> [args...]]
+// <class> is a ProgId or a full type name of the built assembly; a constructor argument that names a
+// class is a new instance of it. Arguments are converted to the member's parameter types (a type with
+// a string constructor, e.g. SqlConnection, is made from the text; a connection is opened). What comes
+// back is printed; a form, created or returned, is shown.
+using System;
+using System.Collections;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+static class CreateObject
+{
+    static readonly Type[] Types = typeof(FenveNor.frmServiceConfig).Assembly.GetTypes();
+
+    static int Main(string[] args)
+    {
+        if (args.Length == 0)
+        {
+            Console.Error.WriteLine("usage: CreateObject <ProgId or class>[(ctorArg,...)] [<member> [args...]]");
+            return 2;
+        }
+        string spec = args[0];
+        int paren = spec.IndexOf('(');
+        Type type = FindType(paren < 0 ? spec : spec.Substring(0, paren));
+        string[] ctorArgs = paren < 0 ? new string[0] : spec.Substring(paren + 1).TrimEnd(')').Split(',');
+        bool staticMember = args.Length > 1 && type.GetMethods(BindingFlags.Public | BindingFlags.Static).Any(m => m.Name == args[1]);
+        object obj = staticMember ? null : Create(type, ctorArgs);
+        object result = obj;
+        if (args.Length > 1)
+        {
+            result = Call(type, obj, args[1], args.Skip(2).ToArray());
+            Console.WriteLine(Show(result));
+        }
+        Form form = result as Form;
+        if (form != null)
+        {
+            form.ShowDialog();
+        }
+        return 0;
+    }
+
+    static Type FindType(string name)
+    {
+        Type type = Types.FirstOrDefault(t => t.GetCustomAttributes(typeof(ProgIdAttribute), false).Cast<ProgIdAttribute>().Any(p => p.Value == name))
+                    ?? Types.FirstOrDefault(t => t.FullName == name);
+        if (type == null) throw new ArgumentException("no class " + name);
+        return type;
+    }
+
+    static object Create(Type type, string[] args)
+    {
+        foreach (ConstructorInfo ctor in type.GetConstructors().Where(c => c.GetParameters().Length == args.Length))
+        {
+            object[] values;
+            if (TryConvert(ctor.GetParameters(), args, out values)) return ctor.Invoke(values);
+        }
+        throw new ArgumentException(string.Format("{0} has no constructor for {1} argument(s)", type.FullName, args.Length));
+    }
+
+    static object Call(Type type, object obj, string member, string[] args)
+    {
+        BindingFlags flags = BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance;
+        foreach (MethodInfo method in type.GetMethods(flags).Where(m => m.Name == member && m.GetParameters().Length == args.Length))
+        {
+            object[] values;
+            if (TryConvert(method.GetParameters(), args, out values))
+            {
+                object result = method.Invoke(obj, values);
+                ParameterInfo[] ps = method.GetParameters();
+                for (int i = 0; i < ps.Length; i++)
+                {
+                    if (ps[i].ParameterType.IsByRef) Console.WriteLine("{0} = {1}", ps[i].Name, Show(values[i]));
+                }
+                return result;
+            }
+        }
+        PropertyInfo property = type.GetProperty(member, flags);
+        if (property != null && args.Length == 0) return property.GetValue(obj);
+        throw new ArgumentException(string.Format("{0} has no member {1} for {2} argument(s)", type.FullName, member, args.Length));
+    }
+
+    static bool TryConvert(ParameterInfo[] ps, string[] args, out object[] values)
+    {
+        values = new object[ps.Length];
+        try
+        {
+            for (int i = 0; i < ps.Length; i++) values[i] = Convert(ps[i].ParameterType, args[i]);
+            return true;
+        }
+        catch (Exception)
+        {
+            return false;
+        }
+    }
+
+    static object Convert(Type type, string arg)
+    {
+        if (type.IsByRef) type = type.GetElementType();
+        if (type == typeof(string) || type == typeof(object)) return arg;
+        if (type.IsEnum) return Enum.Parse(type, arg);
+        if (type.IsPrimitive || type == typeof(decimal) || type == typeof(DateTime)) return System.Convert.ChangeType(arg, type, System.Globalization.CultureInfo.InvariantCulture);
+        Type named = Types.FirstOrDefault(t => t.FullName == arg && type.IsAssignableFrom(t));
+        if (named != null) return Activator.CreateInstance(named);
+        object value = Activator.CreateInstance(type, arg);
+        if (value is IDbConnection) ((IDbConnection)value).Open();
+        return value;
+    }
+
+    static string Show(object value)
+    {
+        if (value == null) return "(null)";
+        if (value is string) return (string)value;
+        if (value is DataTable)
+        {
+            DataTable table = (DataTable)value;
+            return string.Join(Environment.NewLine, new[] { string.Join(" | ", table.Columns.Cast<DataColumn>().Select(c => c.ColumnName)) }
+                .Concat(table.Rows.Cast<DataRow>().Select(r => string.Join(" | ", r.ItemArray.Select(Show)))));
+        }
+        if (value is IEnumerable) return "[" + string.Join(", ", ((IEnumerable)value).Cast<object>().Select(Show)) + "]";
+        if (value.GetType().IsPrimitive || value is decimal || value is DateTime || value is Enum || value is Form) return value.ToString();
+        PropertyInfo[] props = value.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0).ToArray();
+        return value.GetType().FullName + " { " + string.Join(", ", props.Select(p => p.Name + " = " + Show(p.GetValue(value)))) + " }";
+    }
+}
