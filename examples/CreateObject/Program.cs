@@ -1,13 +1,14 @@
-// The COM host's part, as CreateObject("ProgId") and a late-bound call would do it:
-//   CreateObject <class>[(ctorArg,...)] [<member> [args...]]
+// The COM host's part, as CreateObject("ProgId") and late-bound calls would do it:
+//   CreateObject <class>[(ctorArg,...)] [<member> [args...]] [-- <member> [args...]]...
 // <class> is a ProgId or a full type name of the built assembly; a constructor argument that names a
 // class is a new instance of it. Arguments are converted to the member's parameter types (a type with
 // a string constructor, e.g. SqlConnection, is made from the text; a connection is opened). What comes
-// back is printed; a form, created or returned, is shown.
+// back is printed; a form, created or returned, is shown. The object's events are printed as they come.
 using System;
 using System.Collections;
 using System.Data;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -20,7 +21,7 @@ static class CreateObject
     {
         if (args.Length == 0)
         {
-            Console.Error.WriteLine("usage: CreateObject <ProgId or class>[(ctorArg,...)] [<member> [args...]]");
+            Console.Error.WriteLine("usage: CreateObject <ProgId or class>[(ctorArg,...)] [<member> [args...]] [-- <member> [args...]]...");
             return 2;
         }
         string spec = args[0];
@@ -29,18 +30,51 @@ static class CreateObject
         string[] ctorArgs = paren < 0 ? new string[0] : spec.Substring(paren + 1).TrimEnd(')').Split(',');
         bool staticMember = args.Length > 1 && type.GetMethods(BindingFlags.Public | BindingFlags.Static).Any(m => m.Name == args[1]);
         object obj = staticMember ? null : Create(type, ctorArgs);
+        if (obj != null) Listen(obj);
         object result = obj;
-        if (args.Length > 1)
+        // Each call on the same object: <member> [args...], the calls separated by "--".
+        for (int start = 1; start < args.Length; start++)
         {
-            result = Call(type, obj, args[1], args.Skip(2).ToArray());
-            Console.WriteLine(Show(result));
+            int end = Array.IndexOf(args, "--", start);
+            if (end < 0) end = args.Length;
+            try
+            {
+                result = Call(type, obj, args[start], args.Skip(start + 1).Take(end - start - 1).ToArray());
+            }
+            catch (TargetInvocationException ex)
+            {
+                Console.WriteLine("{0}: {1}", ex.InnerException.GetType().Name, ex.InnerException.Message);
+                return 1;
+            }
+            if (!(result is Form)) Console.WriteLine(Show(result));
+            start = end;
         }
+        if (args.Length == 1 && !(result is Form)) Console.WriteLine(Show(result));
         Form form = result as Form;
         if (form != null)
         {
             form.ShowDialog();
         }
         return 0;
+    }
+
+    // As a host handling the events the object's class declares: each one is printed.
+    static void Listen(object obj)
+    {
+        foreach (EventInfo ev in obj.GetType().GetEvents(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+        {
+            MethodInfo invoke = ev.EventHandlerType.GetMethod("Invoke");
+            if (invoke.ReturnType != typeof(void)) continue;
+            ParameterExpression[] ps = invoke.GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
+            Expression args = Expression.NewArrayInit(typeof(object), ps.Select(p => Expression.Convert(p, typeof(object))));
+            Expression body = Expression.Call(typeof(CreateObject).GetMethod("OnEvent", BindingFlags.NonPublic | BindingFlags.Static), Expression.Constant(ev.Name), args);
+            ev.AddEventHandler(obj, Expression.Lambda(ev.EventHandlerType, body, ps).Compile());
+        }
+    }
+
+    static void OnEvent(string name, object[] args)
+    {
+        Console.WriteLine("event {0}({1})", name, string.Join(", ", args.Select(a => Show(a, false))));
     }
 
     static Type FindType(string name)
@@ -110,7 +144,13 @@ static class CreateObject
         return value;
     }
 
+    // Objects inside objects are shown by their ToString.
     static string Show(object value)
+    {
+        return Show(value, true);
+    }
+
+    static string Show(object value, bool top)
     {
         if (value == null) return "(null)";
         if (value is string) return (string)value;
@@ -118,11 +158,11 @@ static class CreateObject
         {
             DataTable table = (DataTable)value;
             return string.Join(Environment.NewLine, new[] { string.Join(" | ", table.Columns.Cast<DataColumn>().Select(c => c.ColumnName)) }
-                .Concat(table.Rows.Cast<DataRow>().Select(r => string.Join(" | ", r.ItemArray.Select(Show)))));
+                .Concat(table.Rows.Cast<DataRow>().Select(r => string.Join(" | ", r.ItemArray.Select(v => Show(v, false))))));
         }
-        if (value is IEnumerable) return "[" + string.Join(", ", ((IEnumerable)value).Cast<object>().Select(Show)) + "]";
-        if (value.GetType().IsPrimitive || value is decimal || value is DateTime || value is Enum || value is Form) return value.ToString();
+        if (value is IEnumerable) return "[" + string.Join(", ", ((IEnumerable)value).Cast<object>().Select(v => Show(v, top))) + "]";
+        if (!top || value.GetType().IsPrimitive || value is decimal || value is DateTime || value is Enum || value is Form) return value.ToString();
         PropertyInfo[] props = value.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0).ToArray();
-        return value.GetType().FullName + " { " + string.Join(", ", props.Select(p => p.Name + " = " + Show(p.GetValue(value)))) + " }";
+        return value.GetType().FullName + " { " + string.Join(", ", props.Select(p => p.Name + " = " + Show(p.GetValue(value), false))) + " }";
     }
 }
