@@ -87,6 +87,12 @@ namespace TelneLix
             return path;
         }
 
+        // Texto para um elemento XML: os caracteres especiais escapados ("" para null)
+        public static string CheckXmlString(string value)
+        {
+            return value == null ? "" : System.Security.SecurityElement.Escape(value);
+        }
+
         // Completa value com zeros à esquerda até len caracteres
         public static string Zerar(string value, int len)
         {

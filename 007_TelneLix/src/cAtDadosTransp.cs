@@ -96,11 +96,11 @@ namespace TelneLix
                 string verisign_url = "";
                 if(Testes)
                 {
-                    verisign_url = @"https://servicos.portaldasfinancas.gov.pt:701/sgdtws/documentosTransporte";
+                    verisign_url = CAt.ServiceUrl(@"https://servicos.portaldasfinancas.gov.pt:701/sgdtws/documentosTransporte");
                 }
                 else
                 {
-                    verisign_url = @"https://servicos.portaldasfinancas.gov.pt:401/sgdtws/documentosTransporte";
+                    verisign_url = CAt.ServiceUrl(@"https://servicos.portaldasfinancas.gov.pt:401/sgdtws/documentosTransporte");
                 }                           
 
                 X509Store certificatesStore = new X509Store(StoreName.TrustedPeople, StoreLocation.CurrentUser);
@@ -361,6 +361,7 @@ namespace TelneLix
                     // load xml
                     XmlDocument xmldoc2 = new XmlDocument();
                     xmldoc2.Load(dataStream);
+                    dataStream.Close();
                     mlastresponse = xmldoc2.InnerXml;
 
                     try
@@ -735,7 +736,7 @@ namespace TelneLix
                 string verisign_url = "";
                 if(Testes)
                 {
-                    verisign_url = @"https://servicos.portaldasfinancas.gov.pt:702/sgdtws/GuiasAquisicaoProdAgricola";
+                    verisign_url = CAt.ServiceUrl(@"https://servicos.portaldasfinancas.gov.pt:702/sgdtws/GuiasAquisicaoProdAgricola");
                 }
                 else
                 {
@@ -925,6 +926,7 @@ namespace TelneLix
                     // load xml
                     XmlDocument xmldoc2 = new XmlDocument();
                     xmldoc2.Load(dataStream);
+                    dataStream.Close();
                     mlastresponse = xmldoc2.InnerXml;
 
                     try
@@ -968,7 +970,7 @@ namespace TelneLix
                 string verisign_url = "";
                 if(Testes)
                 {
-                    verisign_url = @"https://servicos.portaldasfinancas.gov.pt:702/sgdtws/GuiasAquisicaoProdAgricola";
+                    verisign_url = CAt.ServiceUrl(@"https://servicos.portaldasfinancas.gov.pt:702/sgdtws/GuiasAquisicaoProdAgricola");
                 }
                 else
                 {
@@ -1158,6 +1160,7 @@ namespace TelneLix
                     // load xml
                     XmlDocument xmldoc2 = new XmlDocument();
                     xmldoc2.Load(dataStream);
+                    dataStream.Close();
                     mlastresponse = xmldoc2.InnerXml;
 
                     try
