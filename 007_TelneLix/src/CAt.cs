@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
@@ -17,7 +16,7 @@ namespace TelneLix
         // The address of a service: an appSettings entry keyed by the address in the code, if any.
         public static string ServiceUrl(string url)
         {
-            return ConfigurationManager.AppSettings[url] ?? url;
+            return MainMod.AppSetting(url) ?? url;
         }
 
         /// <summary>Installs the certificate and its key from a PFX file into the given store of the user.</summary>

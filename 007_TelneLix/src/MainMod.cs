@@ -18,6 +18,16 @@ namespace TelneLix
         // Key handed to CSSL for the passwords kept in the local configuration stores.
         public static readonly string bEnc = "TelneLix.MainMod.bEnc";
 
+        // The appSettings of the application, read once: under Mono the web services runtime takes
+        // over the configuration of the application domain when the first SOAP client is made.
+        private static readonly System.Collections.Specialized.NameValueCollection settings =
+            new System.Collections.Specialized.NameValueCollection(System.Configuration.ConfigurationManager.AppSettings);
+
+        public static string AppSetting(string key)
+        {
+            return settings[key];
+        }
+
         // Converte valor para inteiro (0 em caso de erro)
         public static int drint(object value)
         {

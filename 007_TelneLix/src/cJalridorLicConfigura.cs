@@ -406,7 +406,7 @@ public class cJalridorLicConfigura : Forms.Form
     private void butControloLic_Click(object sender, EventArgs e)
     {
         // Licence control opens without any connection test and receives only the language flag.
-        cJalridorLicControloLic dialControloLic = new cJalridorLicControloLic(m_english);
+        formControloLic dialControloLic = new formControloLic(m_english);
         dialControloLic.ShowDialog();
     }
 

@@ -30,7 +30,7 @@ namespace TelneLix
 		
 		public formConfigura2016(string AppEXEName)
 		{
-			m_english = TelneLix.ModW2EuroLic.is_english(AppEXEName);
+			m_english = ModWEuroLic.is_english(AppEXEName);
 			m_appexename=AppEXEName;
 			InitializeComponent();
 		    if (m_english)
@@ -62,7 +62,7 @@ namespace TelneLix
 		void butGravar_Click(object sender, System.EventArgs e)
 		{
 			Cursor.Current = Cursors.WaitCursor;
-			txtSQLServer.Text = ModW2EuroLic.CheckServerName_TCP_NP(txtSQLServer.Text,txtSQLLogin.Text,txtSQLPassword.Text,radioWindows.Checked);
+			txtSQLServer.Text = ModWEuroLic.CheckServerName_TCP_NP(txtSQLServer.Text,txtSQLLogin.Text,txtSQLPassword.Text,radioWindows.Checked);
 			string encPassword = "";
 			if (txtSQLPassword.Text.Trim().Length != 0)
 			{
@@ -70,7 +70,7 @@ namespace TelneLix
 			}
 			
 			
-			SqlConnection conn = new SqlConnection(ModW2EuroLic.get_connManual("Master",txtSQLServer.Text, txtSQLLogin.Text, txtSQLPassword.Text, radioWindows.Checked,5));
+			SqlConnection conn = new SqlConnection(ModWEuroLic.get_connManual("Master",txtSQLServer.Text, txtSQLLogin.Text, txtSQLPassword.Text, radioWindows.Checked,5));
 			try
 			{
 				
@@ -138,7 +138,7 @@ namespace TelneLix
 		private bool TemLicencaInstalada()
 		{
 			bool temLicenca=false;
-			SqlConnection conn = new SqlConnection(ModW2EuroLic.get_connManual("EuroUpdates",txtSQLServer.Text, txtSQLLogin.Text, txtSQLPassword.Text, radioWindows.Checked,5));
+			SqlConnection conn = new SqlConnection(ModWEuroLic.get_connManual("EuroUpdates",txtSQLServer.Text, txtSQLLogin.Text, txtSQLPassword.Text, radioWindows.Checked,5));
 			try
 			{
 				conn.Open();
@@ -243,7 +243,7 @@ namespace TelneLix
 			
 			string buffer = "";
 			bool temLic = false;
-			SqlConnection conn = new SqlConnection(ModW2EuroLic.get_connManual("EuroUpdates",txtSQLServer.Text, txtSQLLogin.Text, txtSQLPassword.Text, radioWindows.Checked,5));
+			SqlConnection conn = new SqlConnection(ModWEuroLic.get_connManual("EuroUpdates",txtSQLServer.Text, txtSQLLogin.Text, txtSQLPassword.Text, radioWindows.Checked,5));
 			SqlCommand cmd;
 			try
 			{

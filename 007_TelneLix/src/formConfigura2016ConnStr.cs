@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic.Compatibility.VB6;
-using Licenca2016;
+using Licencas2016;
 using Ionic.Zip;
 namespace TelneLix
 {
@@ -28,7 +28,7 @@ namespace TelneLix
             m_appexename = AppEXEName;
             // The language is picked from the executable name, so the same name must be used for
             // the registry path.
-            m_english = ModW2EuroLic.is_english(AppEXEName);
+            m_english = ModWEuroLic.is_english(AppEXEName);
             if (m_english)
             {
                 labelConnStr.Text = "SQL Connectivity";

@@ -22,7 +22,7 @@ namespace TelneLix
 
         public formLicencaUso2016(string appexename, string sqlserver, string sqllogin, string sqlpassword, bool winauth)
         {
-            m_english = ModW2EuroLic.is_english(appexename);
+            m_english = ModWEuroLic.is_english(appexename);
             
             m_appexename = appexename;
             m_SQLServer = sqlserver;
@@ -81,7 +81,7 @@ namespace TelneLix
         {
             bool leuFicheiro = false;
             
-            SqlConnection conn = new SqlConnection(ModW2EuroLic.get_connManual("EuroUpdates", m_SQLServer, m_SQLLogin, m_SQLPassword, m_WinAuth));
+            SqlConnection conn = new SqlConnection(ModWEuroLic.get_connManual("EuroUpdates", m_SQLServer, m_SQLLogin, m_SQLPassword, m_WinAuth));
             conn.Open();
             SqlCommand cmd = new SqlCommand("Select Licenca from Licenca2016", conn);
             // ExecuteScalar returns the first column of the first row. If the table has no rows it
@@ -118,7 +118,7 @@ namespace TelneLix
 
             // Counts are refreshed against tempdb before the loop. totalPostosOnline in the node
             // texts comes from this call.
-            m_Licenca.ActualizaContagem(ModW2EuroLic.get_connManual("TempDB", m_SQLServer, m_SQLLogin, m_SQLPassword, m_WinAuth));
+            m_Licenca.ActualizaContagem(ModWEuroLic.get_connManual("TempDB", m_SQLServer, m_SQLLogin, m_SQLPassword, m_WinAuth));
             foreach (Licencas2016.Aplicacao2016 app in  m_Licenca.Apps)
 	        {
                 // The node key and the image key are both appID, so the icon loaded under that
@@ -209,7 +209,7 @@ namespace TelneLix
             bool retorno = false;
             try
             {
-                SqlConnection conn = new SqlConnection(ModW2EuroLic.get_connManual("EuroUpdates", m_SQLServer, m_SQLLogin, m_SQLPassword, m_WinAuth));
+                SqlConnection conn = new SqlConnection(ModWEuroLic.get_connManual("EuroUpdates", m_SQLServer, m_SQLLogin, m_SQLPassword, m_WinAuth));
                 conn.Open();
 
                 // Added first so it sits at index 0, which is the tree's ImageIndex and

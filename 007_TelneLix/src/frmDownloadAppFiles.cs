@@ -303,9 +303,9 @@ namespace TelneLix
                 return "";
             else
             {
-                localPath = localPath.Replace(string.Format("{0}\\", txtInitDir.Text), "");
+                localPath = localPath.Replace(string.Format("{0}{1}", txtInitDir.Text, Path.DirectorySeparatorChar), "");
                 int localPartPos = 0;
-                string[] localPathParts = localPath.Split(new char[] { '\\' }, StringSplitOptions.RemoveEmptyEntries);
+                string[] localPathParts = localPath.Split(new char[] { Path.DirectorySeparatorChar }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (DataRow row in mServerFiles.Rows)
                 {
                     if (row["DirDescription"].ToString().Equals(localPathParts[localPartPos]))

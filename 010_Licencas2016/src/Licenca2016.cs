@@ -1,3 +1,5 @@
+// The 1-byte Blowfish keys used here need Portable.BouncyCastle 1.8 (later versions refuse keys under 4 bytes).
+extern alias PortableBC;
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -7,16 +9,16 @@ using System.Xml;
 
 using Licencas2016;
 
-using Org.BouncyCastle.Crypto.Engines;
-using Org.BouncyCastle.Security;
+using PortableBC::Org.BouncyCastle.Crypto.Engines;
+using PortableBC::Org.BouncyCastle.Security;
 
-using Org.BouncyCastle.Crypto.Paddings;
+using PortableBC::Org.BouncyCastle.Crypto.Paddings;
 
-using Org.BouncyCastle.Crypto.Parameters;
+using PortableBC::Org.BouncyCastle.Crypto.Parameters;
 
-using Org.BouncyCastle.Crypto;
+using PortableBC::Org.BouncyCastle.Crypto;
 
-using Org.BouncyCastle.Utilities.Encoders;
+using PortableBC::Org.BouncyCastle.Utilities.Encoders;
 
 
 namespace Licencas2016

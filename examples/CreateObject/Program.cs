@@ -1,7 +1,7 @@
 // The COM host's part, as CreateObject("ProgId") and late-bound calls would do it:
 //   CreateObject <class>[(ctorArg,...)] [<member> [args...]] [-- <member> [args...]]...
 // <class> is a ProgId or a full type name of the built assembly; a constructor argument that names a
-// class is a new instance of it. Arguments are converted to the member's parameter types (a type with
+// class, with its own arguments in parentheses where it needs them, is a new instance of it. Arguments are converted to the member's parameter types (a type with
 // a string constructor, e.g. SqlConnection, is made from the text; a connection is opened). What comes
 // back is printed; a form, created or returned, is shown. The object's events are printed as they come.
 using System;
@@ -24,10 +24,8 @@ static class CreateObject
             Console.Error.WriteLine("usage: CreateObject <ProgId or class>[(ctorArg,...)] [<member> [args...]] [-- <member> [args...]]...");
             return 2;
         }
-        string spec = args[0];
-        int paren = spec.IndexOf('(');
-        Type type = FindType(paren < 0 ? spec : spec.Substring(0, paren));
-        string[] ctorArgs = paren < 0 ? new string[0] : spec.Substring(paren + 1).TrimEnd(')').Split(',');
+        string[] ctorArgs;
+        Type type = FindType(Spec(args[0], out ctorArgs));
         bool staticMember = args.Length > 1 && type.GetMethods(BindingFlags.Public | BindingFlags.Static).Any(m => m.Name == args[1]);
         object obj = staticMember ? null : Create(type, ctorArgs);
         if (obj != null) Listen(obj);
@@ -75,6 +73,32 @@ static class CreateObject
     static void OnEvent(string name, object[] args)
     {
         Console.WriteLine("event {0}({1})", name, string.Join(", ", args.Select(a => Show(a, false))));
+    }
+
+    // "Class(arg,arg)": the class name and its arguments, split at the commas outside parentheses.
+    static string Spec(string spec, out string[] args)
+    {
+        int paren = spec.IndexOf('(');
+        if (paren < 0 || !spec.EndsWith(")"))
+        {
+            args = new string[0];
+            return spec;
+        }
+        System.Collections.Generic.List<string> parts = new System.Collections.Generic.List<string>();
+        int depth = 0, start = paren + 1;
+        for (int i = start; i < spec.Length - 1; i++)
+        {
+            if (spec[i] == '(') depth++;
+            else if (spec[i] == ')') depth--;
+            else if (spec[i] == ',' && depth == 0)
+            {
+                parts.Add(spec.Substring(start, i - start));
+                start = i + 1;
+            }
+        }
+        parts.Add(spec.Substring(start, spec.Length - 1 - start));
+        args = parts.ToArray();
+        return spec.Substring(0, paren);
     }
 
     static Type FindType(string name)
@@ -137,8 +161,10 @@ static class CreateObject
         if (type == typeof(string) || type == typeof(object)) return arg;
         if (type.IsEnum) return Enum.Parse(type, arg);
         if (type.IsPrimitive || type == typeof(decimal) || type == typeof(DateTime)) return System.Convert.ChangeType(arg, type, System.Globalization.CultureInfo.InvariantCulture);
-        Type named = Types.FirstOrDefault(t => t.FullName == arg && type.IsAssignableFrom(t));
-        if (named != null) return Activator.CreateInstance(named);
+        string[] ctorArgs;
+        string name = Spec(arg, out ctorArgs);
+        Type named = Types.FirstOrDefault(t => t.FullName == name && type.IsAssignableFrom(t));
+        if (named != null) return Create(named, ctorArgs);
         object value = Activator.CreateInstance(type, arg);
         if (value is IDbConnection) ((IDbConnection)value).Open();
         return value;
