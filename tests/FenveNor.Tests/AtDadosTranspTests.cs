@@ -1,34 +1,23 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Net.Sockets;
-using System.Threading;
 using TelneLix;
 using Xunit;
 
 namespace FenveNor.Tests
 {
     /// <summary>The tax authority's service stand-in on port 17443, its certificates installed for this user.</summary>
-    public class AtWebServiceFixture : IDisposable
+    public class AtWebServiceFixture : StandIn
     {
-        readonly Process process;
-
-        public AtWebServiceFixture()
+        public AtWebServiceFixture() : base("mono", "AtWebService.exe --certs \"" + Certificates() + "\" --port 17443 --user 599999993/1 --password segredo", 17443)
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory, certs = Path.Combine(Environment.GetEnvironmentVariable("HOME"), ".fenvenor", "at-certs");
-            Process.Start(new ProcessStartInfo("bash", string.Format("\"{0}\" \"{1}\"", Path.Combine(dir, "make-certs.sh"), certs)) { UseShellExecute = false }).WaitForExit();
-            process = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" --certs \"{1}\" --port 17443 --user 599999993/1 --password segredo",
-                                                                               Path.Combine(dir, "AtWebService.exe"), certs)) { UseShellExecute = false });
-            for (int i = 0; i < 100; i++)
-            {
-                try { new TcpClient("127.0.0.1", 17443).Close(); return; } catch (SocketException) { Thread.Sleep(100); }
-            }
-            throw new InvalidOperationException("the AT web service stand-in did not start");
         }
 
-        public void Dispose()
+        static string Certificates()
         {
-            process.Kill();
+            string certs = Path.Combine(Environment.GetEnvironmentVariable("HOME"), ".fenvenor", "at-certs");
+            Process.Start(new ProcessStartInfo("bash", "make-certs.sh \"" + certs + "\"") { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory }).WaitForExit();
+            return certs;
         }
     }
 
