@@ -73,8 +73,7 @@ namespace TelneLix
         // Ligação ao SQL Server com utilizador SQL
         public static string ConnStrManual(string server, string db, string login, string password)
         {
-            return string.Format("Data Source={0};Initial Catalog={1};User ID={2};password={3};Connect Timeout=5",
-                                 server, db, login, password);
+            return RallaTro.cSQL.getConnStr(server, db, login, password);
         }
 
         public static string getSQLiteConnectionstr(string dbPath)

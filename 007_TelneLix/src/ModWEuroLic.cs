@@ -34,7 +34,7 @@ namespace TelneLix
             {
                 return string.Format("Integrated Security=SSPI;Persist Security Info=False;Initial Catalog={0};Data Source={1};Connect Timeout={2}", DB, Server, Timeout);
             }
-            return string.Format("Data Source={0};Initial Catalog={1};User ID={2};Password={3};Connect Timeout={4}", Server, DB, Login, Password, Timeout);
+            return RallaTro.cSQL.getConnStr(Server, DB, Login, Password, Timeout);
         }
 
         public static string get_connEuroUpdates()
@@ -90,11 +90,9 @@ namespace TelneLix
                 using (SqlConnection master = new SqlConnection(get_connManual("Master", mServer, mLogin, mPassword, mWinAuth)))
                 {
                     master.Open();
-                    SqlCommand exists = new SqlCommand("Select count(name) from sysdatabases Where name = @name", master);
-                    exists.Parameters.AddWithValue("@name", "EuroUpdates");
-                    if (MainMod.drint(exists.ExecuteScalar()) == 0)
+                    if (!RallaTro.cSQL.checkSQLDB(master, "EuroUpdates"))
                     {
-                        new SqlCommand("Create Database EuroUpdates", master).ExecuteNonQuery();
+                        RallaTro.cSQL.createSQLDB(master, "EuroUpdates");
                     }
                 }
                 using (SqlConnection conn = new SqlConnection(get_connEuroUpdates()))
