@@ -250,6 +250,13 @@ namespace ZenlaDor
                                                  m_lista_templates_suprema_all.ToArray(), m_lista_templates_suprema_all_size.ToArray(),
                                                  m_lista_templates_suprema_all.Count, 5000, out n_index_found);
 
+            if (status != UFM_STATUS.UFM_OK)
+            {
+                _Close();
+                UFMatcher.GetErrorString(status, out m_lastError);
+                return resultado;
+            }
+
             // A negative index means no match, and in that case an empty string is returned.
             if (n_index_found >= 0)
             {
@@ -274,6 +281,7 @@ namespace ZenlaDor
         /// <returns></returns>
         private bool _Init()
         {
+            m_Scanner = null;
             UFS_STATUS m_status = m_ScanManager.Init();
             if (m_status == UFS_STATUS.UFS_OK)
             {
@@ -399,14 +407,14 @@ namespace ZenlaDor
             }
 
 
+            _Close();
+
             if (status != UFS_STATUS.UFS_OK)
                 UFScanner.GetErrorString(status, out m_lastError);
             else
             {
                 m_lastError = "";
             }
-
-            _Close();
 
             return status == UFS_STATUS.UFS_OK ? true : false;
         }
@@ -472,14 +480,14 @@ namespace ZenlaDor
             }
 
 
+            _Close();
+
             if (status != UFS_STATUS.UFS_OK)
                 UFScanner.GetErrorString(status, out m_lastError);
             else
             {
                 m_lastError = "";
             }
-
-            _Close();
 
             return status == UFS_STATUS.UFS_OK ? true : false;
         }
@@ -513,6 +521,8 @@ namespace ZenlaDor
             bool result;
             UFM_STATUS status = m_Matcher.Verify(byteTemplate1, byteTemplate1.Length,
                                                 byteTemplate2, byteTemplate2.Length, out result);
+            _Close();
+
             // The match result is returned whatever the status, so callers need GetLastError to
             // tell "no match" apart from a matcher failure.
             if (status != UFM_STATUS.UFM_OK)
@@ -523,8 +533,6 @@ namespace ZenlaDor
             {
                 m_lastError = "";
             }
-
-            _Close();
 
             return result;
         }
@@ -571,8 +579,8 @@ namespace ZenlaDor
             }
             else
             {
-                UFScanner.GetErrorString(status, out m_lastError);
                 _Close();
+                UFScanner.GetErrorString(status, out m_lastError);
                 return "";
             }
         }

@@ -170,9 +170,9 @@ namespace FenveNor.Tests
             Finger(Path.Combine(scanner, "b1.png"), 90, false);
             Finger(Path.Combine(scanner, "b2.png"), 90, true);
             Environment.SetEnvironmentVariable("BIOMINI_SCANNER", scanner);
+            ZenlaDor.cBioMini bio = new ZenlaDor.cBioMini();
             try
             {
-                ZenlaDor.cBioMini bio = new ZenlaDor.cBioMini();
                 Assert.Equal("BM-0042", bio.ScannerSerialNumber());
                 Assert.True(bio.Enroll(2));
                 Assert.Equal(4, bio.GetEnrollTemplatesCount());
@@ -185,11 +185,19 @@ namespace FenveNor.Tests
                 Assert.Equal("A", bio.SearchTemplate(scan));
                 Assert.True(bio.Verify(scan, fingerA));
                 Assert.False(bio.Verify(scan, fingerB));
+
+                // A capture that fails keeps its reason.
+                foreach (string image in Directory.GetFiles(scanner, "*.png")) File.Delete(image);
+                Assert.False(bio.Enroll(1));
+                Assert.NotEmpty(bio.GetLastError());
             }
             finally
             {
                 Environment.SetEnvironmentVariable("BIOMINI_SCANNER", null);
             }
+            // The scanner found before is unplugged.
+            Assert.False(bio.Enroll(1));
+            Assert.Equal("Device not found!", bio.GetLastError());
             ZenlaDor.cBioMini none = new ZenlaDor.cBioMini();
             Assert.False(none.Enroll(1));
             Assert.Equal("Device not found!", none.GetLastError());
