@@ -230,8 +230,11 @@ namespace ZenbeFen {
                     if (this.butStop.Enabled) {
                         ServStopped = true;
                         this.butStop_Click(null, null);
-                        // ServiceController.Stop only sends the request, so this tick may still
-                        // find a pending state and disable both buttons.
+                        // ServiceController.Stop only sends the request, so wait for the service
+                        // to reach Stopped before the tick refreshes the buttons.
+                        this.srvCont.Refresh();
+                        if (this.srvCont.Status != System.ServiceProcess.ServiceControllerStatus.Running)
+                            this.srvCont.WaitForStatus(System.ServiceProcess.ServiceControllerStatus.Stopped);
                         this.tmrServiceRefresh_Tick(null, null);
                     }
                     cfg.RequestLog = MainMod.BoolToInt(this.chkRequestLog.Checked);
@@ -261,7 +264,7 @@ namespace ZenbeFen {
             DateTime dtTime = DateTime.Now;
             try {
                 // Four characters are read as HHMM, so "0930" becomes "09:30" before parsing.
-                if (strHoraEnv.Length == 4) strHoraEnv = String.Format("{0}:{1}", strHoraEnv.Substring(0, 2), strHoraEnv.Substring(2, 2));
+                if (strHoraEnv.Length == 4 && strHoraEnv.IndexOf(':') < 0) strHoraEnv = String.Format("{0}:{1}", strHoraEnv.Substring(0, 2), strHoraEnv.Substring(2, 2));
                 dtTime = DateTime.Parse(strHoraEnv);
                 this.txtHoraEnvio.Text = strHoraEnv;
             } catch {

@@ -349,6 +349,11 @@ namespace FenveNor
                 {
                     Started = true;
                     butStop_Click(null, null);
+                    // ServiceController.Stop only sends the request, so wait for the service
+                    // to reach Stopped before it is started again below.
+                    srvCont.Refresh();
+                    if (srvCont.Status != System.ServiceProcess.ServiceControllerStatus.Running)
+                        srvCont.WaitForStatus(System.ServiceProcess.ServiceControllerStatus.Stopped);
                 }
 
                 // The server name and port are always saved as empty and zero, replacing any

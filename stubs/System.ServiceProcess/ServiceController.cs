@@ -42,6 +42,14 @@ namespace System.ServiceProcess
             SetState(ServiceControllerStatus.Running, ServiceControllerStatus.Stopped);
         }
 
+        public void WaitForStatus(ServiceControllerStatus desiredStatus)
+        {
+            while (Status != desiredStatus)
+            {
+                System.Threading.Thread.Sleep(250);
+            }
+        }
+
         private void SetState(ServiceControllerStatus from, ServiceControllerStatus to)
         {
             if (Status != from)
