@@ -18,10 +18,15 @@ namespace RallaTro
             return cSQL.getConnStr(server, dbname, login, password, 5);
         }
         public static String getConnStr(string server, string dbname, string login, string password, int timeout){
-            // The values are inserted as given, so a server, login or password containing ';' or
-            // '=' changes the meaning of the connection string.
-            string strRet = String.Format("Data Source={0};Initial Catalog={1};User ID={2};password={3};Connect Timeout={4}",
-                                    server, dbname, login, password, timeout);
+            // The builder quotes each value, so a server, login or password containing ';' or
+            // '=' stays part of that value.
+            SqlConnectionStringBuilder csb = new SqlConnectionStringBuilder();
+            csb.DataSource = server;
+            csb.InitialCatalog = dbname;
+            csb.UserID = login;
+            csb.Password = password;
+            csb.ConnectTimeout = timeout;
+            string strRet = csb.ConnectionString;
             return strRet;
         }
         /// <summary>
