@@ -61,10 +61,11 @@ namespace RallaTro
             StringBuilder sb = new StringBuilder();
             sb.AppendFormat("Create Table {0}(", TableName);
 
-            // With a non-empty BaseColumn nothing is appended and the statement becomes "Create
-            // Table X()", so the command fails and false is returned.
+            // With a non-empty BaseColumn that text is used as the column definition list.
             if (BaseColumn.Equals(""))
                 sb.Append("NumRegisto integer primary key autoincrement");
+            else
+                sb.Append(BaseColumn);
             sb.Append(")");
 
             try {

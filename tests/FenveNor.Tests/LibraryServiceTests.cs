@@ -53,6 +53,7 @@ namespace FenveNor.Tests
             File.Delete(file);
             cSQLite db = new cSQLite(file);
             Assert.True(db.CreateTable("Clientes"));
+            Assert.True(db.CreateTable("Artigos", "Codigo text primary key"));
             foreach (defDataType type in Enum.GetValues(typeof(defDataType)))
             {
                 Assert.True(db.AddField("Clientes", "c_" + type, type, true));
