@@ -156,9 +156,9 @@ namespace RallaTro
         #region Events
         private void eCombo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (onSelClick != null)
+            if (onSelClick != null && this.SelectedIndex >= 0)
             {
-                // Also fires when Items is cleared, with SelectedIndex -1, which throws here.
+                // Also fires when Items is cleared, with SelectedIndex -1, which is skipped here.
                 onSelClick(this, aChaves[this.SelectedIndex]);
             }
         }
