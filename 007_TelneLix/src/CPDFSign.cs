@@ -28,13 +28,15 @@ namespace TelneLix
         public bool SignPDF(string PDFFileName, string CertificateFile, string CertificatePassword, string Localizacao, string MotivoAssinatura)
         {
             bool result = false;
+            PdfReader reader = null;
+            FileStream os = null;
             try
             {
-                PdfReader reader = new PdfReader(PDFFileName);
+                reader = new PdfReader(PDFFileName);
 
                 // The signed copy goes to a side file, because the reader still holds the source
                 // open and it cannot be overwritten yet.
-                FileStream os = new FileStream(PDFFileName + "_signed.pdf", FileMode.Create);
+                os = new FileStream(PDFFileName + "_signed.pdf", FileMode.Create);
                 PdfStamper stamper = PdfStamper.CreateSignature(reader, os, '\0');
 
                 // Exportable is needed so the private key can be pulled out and handed to
@@ -66,7 +68,10 @@ namespace TelneLix
                 result = true;
             }
             catch (Exception)
-            { }
+            {
+                if (reader != null) reader.Close();
+                if (os != null) os.Close();
+            }
             return result;
         }
         /// <summary>

@@ -99,6 +99,8 @@ namespace FenveNor.Tests
             CPDFSign sign = new CPDFSign();
             Assert.False(sign.SignPDF(refused, Temp("cert.pfx"), "errada", "Lisboa", "Aprovado"));
             Assert.Equal(Pdf(), File.ReadAllBytes(refused));
+            // The refused try leaves nothing open, so the same file can be signed next.
+            Assert.True(sign.SignPDF(refused, Temp("cert.pfx"), "segredo", "Lisboa", "Aprovado"));
 
             Assert.True(sign.SignPDF(pdf, Temp("cert.pfx"), "segredo", "Lisboa", "Aprovado"));
             iTextSharp.text.pdf.AcroFields fields = new iTextSharp.text.pdf.PdfReader(pdf).AcroFields;
