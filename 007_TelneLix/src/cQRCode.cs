@@ -35,9 +35,9 @@ namespace TelneLix
                 }
                 else
                 {
-                    // Only texts of 180 characters or fewer get version 9 by default; longer texts
+                    // Only texts of 180 UTF-8 bytes or fewer get version 9 by default; longer texts
                     // leave the version unset, so ZXing picks the smallest one that fits.
-                    if (dataToEncode.Length <= 180)
+                    if (System.Text.Encoding.UTF8.GetByteCount(dataToEncode) <= 180)
                         optWriter.QrVersion = 9;
                 }
 

@@ -60,6 +60,8 @@ namespace FenveNor.Tests
             stdole.StdPicture picture = new cQRCode().GeraQRCode("Olá, QR", 120, 120, 2, 0);
             Bitmap image = (Bitmap)picture.GetType().GetProperty("Image").GetValue(picture);
             Assert.Equal("Olá, QR", new ZXing.BarcodeReader().Decode(image).Text);
+            // 100 accented letters are 200 bytes in UTF-8, more than the default version holds.
+            Assert.NotNull(new cQRCode().GeraQRCode(new string('ç', 100), 200, 200, 2, 0));
         }
 
         static void Run(string file, string args)
