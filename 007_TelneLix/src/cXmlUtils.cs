@@ -204,7 +204,7 @@ namespace TelneLix
                         string descr = "";
 
                         //valor fora dos limites
-                        if (err.SystemErrorDescription.ToLower().Contains(nd.Name.ToLower()))
+                        if (err.SystemErrorDescription.ToLower().Contains(nd.Name.ToLower()) && !err.SystemErrorDescription.ToLower().Contains("has invalid child element") && !err.SystemErrorDescription.ToLower().Contains("has incomplete content"))
                         {
                             et = xmlErrorType.errorOutOfRangeValue;
                             descr = string.Format("O conteúdo para a Tag {0} ({1}) está fora dos limites aceitáveis", nd.Name, nd.Value);
@@ -340,7 +340,7 @@ namespace TelneLix
             FileStream fs = null;
             try
             {
-                fs = new FileStream(SchemaFileName, FileMode.Open);
+                fs = new FileStream(SchemaFileName, FileMode.Open, FileAccess.Read);
             }
             catch (Exception ex)
             {
@@ -887,15 +887,16 @@ namespace TelneLix
                 }
 
                 // Because child keys come from positions among all XmlNode children while this
-                // list leaves out text nodes, Index is compared with the loaded list size.
-                if (Index < BaseNode.InternalNodes.Count)
+                // list leaves out text nodes, the child is found by the last part of its key.
+                for (int i = 0; i < BaseNode.InternalNodes.Count; i++)
                 {
-                    return BaseNode.InternalNodes[Index];
+                    int[] ck = LoadKeyValues(BaseNode.InternalNodes[i].Key);
+                    if (ck.Length > 0 && ck[ck.Length - 1] == Index)
+                    {
+                        return BaseNode.InternalNodes[i];
+                    }
                 }
-                else
-                {
-                    throw new IndexOutOfRangeException();
-                }
+                throw new IndexOutOfRangeException();
             }
         }
 

@@ -51,6 +51,11 @@ namespace FenveNor.Tests
                 cXmlUtilsError error = Assert.Single(xml.Errors);
                 Assert.Equal(xmlErrorType.errorMissingTag, error.ErrorType);
                 Assert.Equal("O elemento Linha tem o seu conteudo incompleto. Conteudo esperado Quantidade", error.ErrorDescription);
+
+                // An element in the wrong place is an invalid tag, though the message names its container.
+                File.WriteAllText(Temp("misplaced.xml"), "<Encomenda xmlns='urn:encomendas'><Cliente>Central</Cliente><Linha><Preco>1</Preco></Linha></Encomenda>");
+                Assert.True(xml.LoadDoc(Temp("misplaced.xml")));
+                Assert.Equal(xmlErrorType.errorInvalidTag, Assert.Single(xml.Errors).ErrorType);
             }
         }
 
