@@ -147,7 +147,7 @@ namespace TelneLix
                         }
                         string dirDesc = row["DirDescription"].ToString();
                         TreeNode parentNode = null;
-                        parentNode = tvwFolders.Nodes[nodeKey.ToString()];
+                        parentNode = nodeKey.Length > 0 ? tvwFolders.Nodes.Find(nodeKey.ToString(), true).FirstOrDefault() : null;
                         TreeNode newNode = null;
                         if (parentNode == null)
                             newNode = tvwFolders.Nodes.Add(remotePath, dirDesc);
@@ -520,7 +520,7 @@ namespace TelneLix
             if (pgbEvo.Visible)
             {
                 DialogResult dlgResult = MessageBox.Show("Existe uma transferência em curso.\r\nPretende cancelar?", "Download em curso:", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-                if (dlgResult == DialogResult.Cancel)
+                if (dlgResult == DialogResult.OK)
                     mCancel = true;
                 else
                     e.Cancel = true; // Dont close the form

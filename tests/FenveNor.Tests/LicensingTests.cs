@@ -161,6 +161,7 @@ namespace FenveNor.Tests
                 form.Show();
                 TreeNode gestao = Forms.Get<TreeView>(form, "tvwFolders").Nodes["133/G"];
                 Assert.Equal(new[] { "Base", "Relatorios" }, gestao.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Assert.Equal("Mensais", Assert.Single(gestao.Nodes["133/G/Relatorios"].Nodes.Cast<TreeNode>()).Text);
                 // As a user checking the folder in the tree.
                 Forms.Get<SplitContainer>(form, "splitContainer").ActiveControl = Forms.Get<TreeView>(form, "tvwFolders");
                 gestao.Nodes["133/G/Base"].Checked = true;
