@@ -397,9 +397,13 @@ namespace FenveNor
                     // so actualiza a BD
                     if (regServer.NumRegisto == mNumRegisto)
                     {
-                        // Only the description is copied onto the stored registration before it is
-                        // saved.
+                        // The edited connection values and description are copied onto the stored
+                        // registration before it is saved.
                         xNumRegisto = regServer.NumRegisto;
+                        regServer.Server = txtServer.Text;
+                        regServer.Login = txtLogin.Text;
+                        regServer.Password = txtPassword.Text;
+                        regServer.DB = eselDB.Chave;
                         regServer.DBDescription = eselDB.Text;                        
                         regServer.SaveConfig();
                     }

@@ -120,6 +120,18 @@ namespace FenveNor.Tests
             Assert.Equal(SqlServerFixture.Password, password);
             Assert.Equal(64, StatusCount("EuroGest0002"));
             Assert.Single(new ServiceConfig().Servers);
+
+            // Another database chosen in Alterar is the one stored.
+            using (frmServiceConfig form = new frmServiceConfig())
+            {
+                form.Show();
+                Forms.Modal(() => Forms.Click(form, "butAlterar_Click"), dialog =>
+                {
+                    Forms.Get<eCombo>(dialog, "eselDB").Chave = "EuroGest0001";
+                    Forms.Click(dialog, "butGravar_Click");
+                });
+            }
+            Assert.Equal("EuroGest0001", new ServiceConfig().Servers.Single().DB);
         }
 
         [Fact]
