@@ -29,6 +29,9 @@ namespace nsoftware.Sys.Internal.Private {
 			this.serverSide = serverSide;
 		}
 
+		[DllImport("secur32.dll")]
+		private static extern int DeleteSecurityContext(SecHandle phContext);
+
 		/// <summary>
 		/// This releases the native handles and pinned identity buffers, then suppresses
 		/// finalization since nothing is left for a finalizer to free.
@@ -46,10 +49,8 @@ namespace nsoftware.Sys.Internal.Private {
 				FreeCredentialsHandle(credentials);
 			credentials = new SecHandle();
 
-			// The context handle is released here through FreeCredentialsHandle as well, the same
-			// as the credentials handle.
 			if (securityContext != null)
-				FreeCredentialsHandle(securityContext);
+				DeleteSecurityContext(securityContext);
 			securityContext = new SecHandle();
 		}
 
@@ -59,7 +60,7 @@ namespace nsoftware.Sys.Internal.Private {
 				credentials = null;
 			}
 			if (securityContext != null) {
-				FreeCredentialsHandle(securityContext);
+				DeleteSecurityContext(securityContext);
 				securityContext = null;
 			}
 
