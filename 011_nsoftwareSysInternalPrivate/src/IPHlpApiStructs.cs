@@ -602,10 +602,9 @@ namespace nsoftware.Sys.Internal.Private
                             try
                             {
                                 Int32 ipV4Mask = 0;
-                                // The length passed is fixed at 24 rather than taken from the
-                                // prefix, so a match always yields the same mask. The return code
-                                // is ignored.
-                                CIPHlpAPI.ConvertLengthToIpv4Mask(24u, ref ipV4Mask);
+                                // The length passed is the address's on-link prefix length, as the
+                                // matching prefix is the host's own. The return code is ignored.
+                                CIPHlpAPI.ConvertLengthToIpv4Mask(toAddr.OnLinkPrefixLength, ref ipV4Mask);
                                 SubnetMask = new System.Net.IPAddress((long)ipV4Mask).ToString();
                             }
                             catch (System.Exception)
