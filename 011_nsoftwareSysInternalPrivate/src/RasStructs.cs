@@ -518,7 +518,11 @@ namespace nsoftware.Sys.Internal.Private {
 		}
 
 		public IntPtr hrasConn {
-			get { return new IntPtr(ReadInt32(posConn)); }
+			get {
+				if (IntPtr.Size == 8)
+					return new IntPtr(((long)(uint)ReadInt32(posConn)) | ((long)ReadInt32(posConn + INT_SIZE) << 32));
+				return new IntPtr(ReadInt32(posConn));
+			}
 		}
 		public string szEntryName {
 			get { return ReadCString(posEntryName, RAS_MaxEntryName); }
@@ -527,13 +531,13 @@ namespace nsoftware.Sys.Internal.Private {
 
 		public static int posSize = 0;
 		/// <summary>
-		/// The handle takes IntPtr.Size bytes, but posEntryName only moves on by INT_SIZE. The
-		/// getter also reads the handle as 32 bits.
+		/// The handle follows the 32-bit size field and takes IntPtr.Size bytes, and the getter
+		/// reads it at that width.
 		/// </summary>
-		public static int posConn = posSize + IntPtr.Size;
+		public static int posConn = posSize + INT_SIZE;
 		public static int posEntryName =
 			posConn
-			+ INT_SIZE;
+			+ IntPtr.Size;
 		public static int posDeviceType =
 			posEntryName
 			+ RAS_MaxEntryName + TERM;
