@@ -108,7 +108,10 @@ namespace nsoftware.Sys.Internal.Private {
         length = Size - offset;
       if (length == 0)
         return;
-      length = Math.Min(value.Length, length);
+      int count = (ansi ? length : length / CHAR_WIDTH) - 1;
+      if (count < 0)
+        return;
+      length = Math.Min(value.Length, count);
       IntPtr head = new IntPtr(((IntPtr)ptr).ToInt64() + offset);
       if (ansi) {
         for (int i = 0; i < length; i++)
