@@ -21,7 +21,7 @@ namespace FenveNor.Tests
         }
     }
 
-    // Transport documents and agricultural-purchase guides sent to the tax authority's service (L4).
+    // Transport documents and agricultural-purchase guides sent to the tax authority's service.
     public class AtDadosTranspTests : IClassFixture<AtWebServiceFixture>
     {
         // The first TLS exchange of a run can take longer than the default 5 seconds.
@@ -40,7 +40,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void L4_RegistaDocTransporte_RegistersTheDocumentAndItsLines()
+        public void RegistaDocTransporte_RegistersTheDocumentAndItsLines()
         {
             cAtDadosTransp at = New();
             at.AppendLine("Tabaco de enrolar", 10, "UN", 4.5, "FT 2024/15");
@@ -53,7 +53,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void L4_ProdAgric_RegistersBothGuides()
+        public void ProdAgric_RegistersBothGuides()
         {
             cAtDadosTransp at = New();
             cAtDadosTransp_Ret global = at.ProdAgric_RegistaGuiaGlobAquisProdAgric(true, "0C1001", "0A7001", "1", "segredo", "599999993", "Empresa", "Rua A, 1",
@@ -68,7 +68,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void L4_ErrorsReachTheCallerAsReturnCodes()
+        public void ErrorsReachTheCallerAsReturnCodes()
         {
             cAtDadosTransp at = New();
             at.AppendLine("Tabaco", 1, "UN", 1, "");

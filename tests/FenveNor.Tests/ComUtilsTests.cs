@@ -10,7 +10,7 @@ using Xunit;
 
 namespace FenveNor.Tests
 {
-    // The COM utility classes as a COM host uses them (L1-L3, L5, L6).
+    // The COM utility classes as a COM host uses them.
     public class ComUtilsTests
     {
         static string Temp(string name)
@@ -30,7 +30,7 @@ namespace FenveNor.Tests
 </xs:schema>";
 
         [Fact]
-        public void L1_cXmlUtils_ValidatesWalksAndFindsNodes()
+        public void cXmlUtils_ValidatesWalksAndFindsNodes()
         {
             File.WriteAllText(Temp("enc.xsd"), Xsd);
             File.WriteAllText(Temp("ok.xml"), "<Encomenda xmlns='urn:encomendas'><Cliente>Central</Cliente>"
@@ -60,7 +60,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void L2_cQRCode_GivesAPictureOfTheText()
+        public void cQRCode_GivesAPictureOfTheText()
         {
             stdole.StdPicture picture = new cQRCode().GeraQRCode("Olá, QR", 120, 120, 2, 0);
             Bitmap image = (Bitmap)picture.GetType().GetProperty("Image").GetValue(picture);
@@ -95,7 +95,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void L3_CPDFSign_SignsThePdfInPlaceAndRefusesAWrongPassword()
+        public void CPDFSign_SignsThePdfInPlaceAndRefusesAWrongPassword()
         {
             Run("openssl", string.Format("req -x509 -newkey rsa:2048 -nodes -keyout {0} -out {1} -days 30 -subj /CN=Assinante", Temp("key.pem"), Temp("cert.pem")));
             Run("openssl", string.Format("pkcs12 -export -legacy -in {0} -inkey {1} -out {2} -passout pass:segredo", Temp("cert.pem"), Temp("key.pem"), Temp("cert.pfx")));
@@ -118,7 +118,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void L3_CPDFSign_SignPDF_oldStopsAtTheLibrarysLicence()
+        public void CPDFSign_SignPDF_oldStopsAtTheLibrarysLicence()
         {
             File.WriteAllBytes(Temp("old.pdf"), Pdf());
             Exception ex = Assert.Throws<Exception>(() => new CPDFSign().SignPDF_old(Temp("old.pdf"), Temp("none.pfx"), "x", "Lisboa", "Aprovado"));
@@ -126,7 +126,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void L5_cSms3G_SendsTheMessageInAsManyPartsAsItNeeds()
+        public void cSms3G_SendsTheMessageInAsManyPartsAsItNeeds()
         {
             string modem = Temp("modem");
             if (Directory.Exists(modem)) Directory.Delete(modem, true);
@@ -168,7 +168,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void L6_cBioMini_EnrollsAndFindsTheFinger()
+        public void cBioMini_EnrollsAndFindsTheFinger()
         {
             string scanner = Temp("scanner");
             if (Directory.Exists(scanner)) Directory.Delete(scanner, true);

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace FenveNor.Tests
 {
-    // RallaTro's SQL helpers (L8) and AlertBP's connection dialog over DorneTro's store (L12).
+    // RallaTro's SQL helpers and AlertBP's connection dialog over DorneTro's store.
     [Collection("sqlserver")]
     public class LibraryServiceTests
     {
@@ -22,7 +22,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void L8_cSQL_BuildsADatabaseAndTellsTheLogin()
+        public void cSQL_BuildsADatabaseAndTellsTheLogin()
         {
             using (SqlConnection master = Open("master"))
             {
@@ -47,7 +47,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void L8_cSQLite_CreatesATableWithAColumnOfEachType()
+        public void cSQLite_CreatesATableWithAColumnOfEachType()
         {
             string file = Path.Combine(Path.GetTempPath(), "fenvenor-tests-l8.db");
             File.Delete(file);
@@ -86,7 +86,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void L12_frmConfigura_SavesTheServerAndSettingsAndShowsThemAgain()
+        public void frmConfigura_SavesTheServerAndSettingsAndShowsThemAgain()
         {
             string lista, info;
             using (AlertBP.frmConfigura dialog = new AlertBP.frmConfigura(EmptyFclStore()))
@@ -118,7 +118,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void L12_frmConfigura_RefusesAnIntervalThatIsNotANumber()
+        public void frmConfigura_RefusesAnIntervalThatIsNotANumber()
         {
             DorneTro.ServiceConfig cfg = EmptyFclStore();
             using (AlertBP.frmConfigura dialog = new AlertBP.frmConfigura(cfg))

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace FenveNor.Tests
 {
-    // The licensing dialogs (L9, L10) over the SQL Server stand-in, whose EuroUpdates holds no licence.
+    // The licensing dialogs over the SQL Server stand-in, whose EuroUpdates holds no licence.
     [Collection("sqlserver")]
     public class LicensingTests : IClassFixture<LicenceServiceFixture>
     {
@@ -31,7 +31,7 @@ namespace FenveNor.Tests
         [InlineData("formConfigura2016")]
         [InlineData("formConfigura")]
         [InlineData("cJalridorLicConfigura")]
-        public void L9_L10_ConfiguraStoresTheSettingsAndFindsNoLicence(string type)
+        public void ConfiguraStoresTheSettingsAndFindsNoLicence(string type)
         {
             string app = "Teste_" + type;
             using (Form form = Open(type, app))
@@ -60,7 +60,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void L9_AWrongPasswordShowsTheErrorAndStoresNothing()
+        public void AWrongPasswordShowsTheErrorAndStoresNothing()
         {
             using (Form form = Open("formConfigura2016", "TesteErrado"))
             {
@@ -73,7 +73,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void L9_ConectividadeSqlStoresTheConnectionString()
+        public void ConectividadeSqlStoresTheConnectionString()
         {
             using (Form form = Open("formConfigura2016", "TesteConnStr"))
             {
@@ -87,7 +87,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void L9_DadosDeLicenciamentoShowsNoLicenceAndControloOpens()
+        public void DadosDeLicenciamentoShowsNoLicenceAndControloOpens()
         {
             string name = null, shown = null;
             using (Form form = Open("formConfigura2016", "TesteDados"))
@@ -113,7 +113,7 @@ namespace FenveNor.Tests
         [Theory]
         [InlineData("formLicencasUso")]
         [InlineData("cJalridorLicLicencaUso")]
-        public void L10_TheOlderViewersShowNoAcceptedLicence(string type)
+        public void TheOlderViewersShowNoAcceptedLicence(string type)
         {
             ModWEuroLic.get_connManual("Master", SqlServerFixture.Server, "sa", SqlServerFixture.Password, false);
             using (Form viewer = (Form)Activator.CreateInstance(form0(type), "App", SqlServerFixture.Server, "sa", SqlServerFixture.Password, false))
@@ -125,13 +125,13 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void L10_TheLicenceServerRefusesTheUpdate()
+        public void TheLicenceServerRefusesTheUpdate()
         {
             Assert.ThrowsAny<System.Web.Services.Protocols.SoapException>(() => new TelneLix.JALRIDORWebService.wsLicencas().Licenca("0001", 0));
         }
 
         [Fact]
-        public void L10_AttrContribEmpListsTheCompaniesAndAnswers()
+        public void AttrContribEmpListsTheCompaniesAndAnswers()
         {
             var emps = new System.Collections.Generic.List<cEmpresa> { new cEmpresa { Contribuinte = "501234560", Descricao = "Central" },
                                                                        new cEmpresa { Contribuinte = "501234560", Descricao = "Norte" } };
@@ -145,11 +145,11 @@ namespace FenveNor.Tests
         }
     }
 
-    // The download screen over the download site stand-in (L11).
+    // The download screen over the download site stand-in.
     public class DownloadTests : IClassFixture<DownloadSiteFixture>
     {
         [Fact]
-        public void L11_ListsDownloadsMarksAndDeletes()
+        public void ListsDownloadsMarksAndDeletes()
         {
             string dir = Path.Combine(Path.GetTempPath(), "fenvenor-tests-downloads");
             if (Directory.Exists(dir)) Directory.Delete(dir, true);

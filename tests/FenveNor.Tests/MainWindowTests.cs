@@ -8,12 +8,12 @@ using Xunit;
 
 namespace FenveNor.Tests
 {
-    // The main window over the local store, the SQL Server stand-in and the service stand-in (jobs P1, P3-P6).
+    // The main window over the local store, the SQL Server stand-in and the service stand-in.
     [Collection("sqlserver")]
     public class MainWindowTests
     {
         [Fact]
-        public void P1_ListsTheStoredServersAndTheSettings()
+        public void ListsTheStoredServersAndTheSettings()
         {
             ServiceConfig cfg = Forms.EmptyStore();
             Forms.AddServer(cfg, "127.0.0.1,1", "EuroGest0001", "pw");
@@ -35,7 +35,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void P3_P4_AlterarAndEliminarNeedASelectedRow()
+        public void AlterarAndEliminarNeedASelectedRow()
         {
             Forms.EmptyStore();
             using (frmServiceConfig form = new frmServiceConfig())
@@ -50,7 +50,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void P4_EliminarDeletesTheSelectedServerOnlyAfterConfirming()
+        public void EliminarDeletesTheSelectedServerOnlyAfterConfirming()
         {
             ServiceConfig cfg = Forms.EmptyStore();
             Forms.AddServer(cfg, "127.0.0.1,1", "EuroGest0001", "pw");
@@ -71,7 +71,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void P5_GravarSavesTheSettingsAndTheNextStartShowsThem()
+        public void GravarSavesTheSettingsAndTheNextStartShowsThem()
         {
             Forms.EmptyStore();
             Forms.InstallService("Stopped");
@@ -92,7 +92,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void P6_ArrancarAndPararChangeTheServiceAndTheButtonsFollow()
+        public void ArrancarAndPararChangeTheServiceAndTheButtonsFollow()
         {
             Forms.EmptyStore();
             Forms.InstallService("Stopped");

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace FenveNor.Tests
 {
-    // "Registo de Servidor" against the SQL Server stand-in (jobs P2, P3).
+    // "Registo de Servidor" against the SQL Server stand-in.
     [Collection("sqlserver")]
     public class ServerDialogTests
     {
@@ -32,7 +32,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void P2_AdicionarListsTheCompaniesAndGravarRegistersTheChosenOne()
+        public void AdicionarListsTheCompaniesAndGravarRegistersTheChosenOne()
         {
             Forms.EmptyStore();
             string lista = null, info = null;
@@ -61,7 +61,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void P2_GravarRefusesAnEmptyAnOfflineAndARegisteredChoice()
+        public void GravarRefusesAnEmptyAnOfflineAndARegisteredChoice()
         {
             ServiceConfig cfg = Forms.EmptyStore();
             Forms.AddServer(cfg, SqlServerFixture.Server, "EuroGest0002", SqlServerFixture.Password);
@@ -88,7 +88,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void P2_AWrongPasswordShowsTheLoginFailure()
+        public void AWrongPasswordShowsTheLoginFailure()
         {
             ServiceConfig cfg = Forms.EmptyStore();
             using (frmServiceConfig form = new frmServiceConfig())
@@ -101,7 +101,7 @@ namespace FenveNor.Tests
         }
 
         [Fact]
-        public void P3_AlterarOpensTheStoredServerWithItsDatabaseChosen()
+        public void AlterarOpensTheStoredServerWithItsDatabaseChosen()
         {
             ServiceConfig cfg = Forms.EmptyStore();
             Forms.AddServer(cfg, SqlServerFixture.Server, "EuroGest0002", SqlServerFixture.Password);
