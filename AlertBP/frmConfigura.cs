@@ -182,11 +182,6 @@ namespace AlertBP
                 txtRefreshInterval.Focus();
                 return;
             }
-            //apaga todas as moradas
-            for (var i = mSrvConfig.Servers.Count - 1; i >= 0; i--)
-            {
-                mSrvConfig.DeleteServer(mSrvConfig.Servers[i].NumRegisto);
-            }
             string name = txtServer.Text;
             string pass = eselDB.Chave;
             if (pass.Trim().Length == 0)
@@ -202,6 +197,11 @@ namespace AlertBP
                 MessageBox.Show("A base de dados seleccionada não se encontra disponível!", "Verifique os parâmetros introduzidos:", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 eselDB.Focus();
                 return;
+            }
+            //apaga todas as moradas
+            for (var i = mSrvConfig.Servers.Count - 1; i >= 0; i--)
+            {
+                mSrvConfig.DeleteServer(mSrvConfig.Servers[i].NumRegisto);
             }
             mSrvConfig.JalridorURL = txtJalridorURL.Text;
             // The server entry saves its own config before it is added to the list and the main

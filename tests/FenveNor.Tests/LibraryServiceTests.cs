@@ -114,7 +114,15 @@ namespace FenveNor.Tests
                 Assert.Equal("EuroGest0002", Forms.Get<eCombo>(dialog, "eselDB").Chave);
                 Assert.Equal("120", Forms.Get<TextBox>(dialog, "txtRefreshInterval").Text);
                 Assert.Equal("http://127.0.0.1/fcl/", Forms.Get<TextBox>(dialog, "txtJalridorURL").Text);
+                // A database that cannot be read is refused, and the stored server stays.
+                var texts = Forms.Answering(DialogResult.OK, () =>
+                {
+                    Forms.Get<eCombo>(dialog, "eselDB").Chave = "EuroGest0003";
+                    Forms.Click(dialog, "butGravar_Click");
+                });
+                Assert.Equal("A base de dados seleccionada não se encontra disponível!", texts.Last());
             }
+            Assert.Equal("EuroGest0002", Assert.Single(new DorneTro.ServiceConfig().Servers).DB);
         }
 
         [Fact]
