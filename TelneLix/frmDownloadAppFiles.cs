@@ -254,9 +254,7 @@ namespace TelneLix
                 string remotePath = TranslateLocalPathToRemotePath(f.FullName);
                 if (remotePath.Length > 0)
                 {
-                    if (mFilesToDownload.ContainsKey(remotePath))
-                        mFilesToDownload[remotePath].Download = true;
-                    else
+                    if (!mFilesToDownload.ContainsKey(remotePath))
                         mFilesToDownload.Add(remotePath, new FileToDownload(remotePath, true, GetServerFileProperty(remotePath, "FileDate"), false, GetServerFileProperty(remotePath, "Highlight")));
                     mFilesToDownload[remotePath].LocalDiff = !f.LastWriteTime.Equals(mFilesToDownload[remotePath].FileDate);
                 }

@@ -180,6 +180,12 @@ namespace FenveNor.Tests
                 ListView files = Forms.Get<ListView>(again, "lvwFiles");
                 ListViewItem item = files.Items.Cast<ListViewItem>().Single(i => i.Text == "taxas.xml");
                 Assert.Equal(System.Drawing.Color.Green, item.BackColor);
+                // A file that is already here can be left out: it stays unchecked.
+                item.Checked = false;
+                tree.SelectedNode = tree.Nodes["133/G"];
+                tree.SelectedNode = tree.Nodes["133/G"].Nodes["133/G/Base"];
+                item = files.Items.Cast<ListViewItem>().Single(i => i.Text == "taxas.xml");
+                Assert.False(item.Checked);
                 item.Selected = true;
                 Forms.Answering(DialogResult.Yes, () => Forms.Click(again, "ctxDelLocalFile_Click"));
             }
