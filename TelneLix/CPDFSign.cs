@@ -76,7 +76,7 @@ namespace TelneLix
         }
         /// <summary>
         /// Places a visible signature field near the top-right of page 1 and saves over the source;
-        /// open and save failures are thrown, while field setup errors are ignored.
+        /// open and save failures are thrown, while a field setup error returns false and saves nothing.
         /// </summary>
         public bool SignPDF_old(string PDFFileName, string CertificateFile, string CertificatePassword, string Localizacao, string MotivoAssinatura)
         {
@@ -125,6 +125,8 @@ namespace TelneLix
             }
             catch
             {
+                document.Dispose();
+                return result;
             }
 
             try

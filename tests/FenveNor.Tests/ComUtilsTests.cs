@@ -121,7 +121,11 @@ namespace FenveNor.Tests
         public void CPDFSign_SignPDF_oldStopsAtTheLibrarysLicence()
         {
             File.WriteAllBytes(Temp("old.pdf"), Pdf());
-            Exception ex = Assert.Throws<Exception>(() => new CPDFSign().SignPDF_old(Temp("old.pdf"), Temp("none.pfx"), "x", "Lisboa", "Aprovado"));
+            // A certificate that cannot be read signs nothing and gives false.
+            Assert.False(new CPDFSign().SignPDF_old(Temp("old.pdf"), Temp("none.pfx"), "x", "Lisboa", "Aprovado"));
+            Run("openssl", string.Format("req -x509 -newkey rsa:2048 -nodes -keyout {0} -out {1} -days 30 -subj /CN=Assinante", Temp("old-key.pem"), Temp("old-cert.pem")));
+            Run("openssl", string.Format("pkcs12 -export -legacy -in {0} -inkey {1} -out {2} -passout pass:segredo", Temp("old-cert.pem"), Temp("old-key.pem"), Temp("old.pfx")));
+            Exception ex = Assert.Throws<Exception>(() => new CPDFSign().SignPDF_old(Temp("old.pdf"), Temp("old.pfx"), "segredo", "Lisboa", "Aprovado"));
             Assert.Equal("Erro ao Guardar Ficheiro!", ex.Message);
         }
 
