@@ -76,6 +76,14 @@ namespace FenveNor.Tests
             Assert.Equal(0, p.ExitCode);
         }
 
+        // A self-signed certificate for CN=Assinante in a PFX file (password "segredo").
+        static string Pfx(string name)
+        {
+            Run("openssl", string.Format("req -x509 -newkey rsa:2048 -nodes -keyout {0} -out {1} -days 30 -subj /CN=Assinante", Temp(name + "-key.pem"), Temp(name + "-cert.pem")));
+            Run("openssl", string.Format("pkcs12 -export -legacy -in {0} -inkey {1} -out {2} -passout pass:segredo", Temp(name + "-cert.pem"), Temp(name + "-key.pem"), Temp(name + ".pfx")));
+            return Temp(name + ".pfx");
+        }
+
         // A one-page PDF with one line of text.
         static byte[] Pdf()
         {
@@ -97,19 +105,18 @@ namespace FenveNor.Tests
         [Fact]
         public void CPDFSign_SignsThePdfInPlaceAndRefusesAWrongPassword()
         {
-            Run("openssl", string.Format("req -x509 -newkey rsa:2048 -nodes -keyout {0} -out {1} -days 30 -subj /CN=Assinante", Temp("key.pem"), Temp("cert.pem")));
-            Run("openssl", string.Format("pkcs12 -export -legacy -in {0} -inkey {1} -out {2} -passout pass:segredo", Temp("cert.pem"), Temp("key.pem"), Temp("cert.pfx")));
+            string pfx = Pfx("cert");
             string pdf = Temp("doc.pdf"), refused = Temp("refused.pdf");
             File.WriteAllBytes(pdf, Pdf());
             File.WriteAllBytes(refused, Pdf());
 
             CPDFSign sign = new CPDFSign();
-            Assert.False(sign.SignPDF(refused, Temp("cert.pfx"), "errada", "Lisboa", "Aprovado"));
+            Assert.False(sign.SignPDF(refused, pfx, "errada", "Lisboa", "Aprovado"));
             Assert.Equal(Pdf(), File.ReadAllBytes(refused));
             // The refused try leaves nothing open, so the same file can be signed next.
-            Assert.True(sign.SignPDF(refused, Temp("cert.pfx"), "segredo", "Lisboa", "Aprovado"));
+            Assert.True(sign.SignPDF(refused, pfx, "segredo", "Lisboa", "Aprovado"));
 
-            Assert.True(sign.SignPDF(pdf, Temp("cert.pfx"), "segredo", "Lisboa", "Aprovado"));
+            Assert.True(sign.SignPDF(pdf, pfx, "segredo", "Lisboa", "Aprovado"));
             iTextSharp.text.pdf.AcroFields fields = new iTextSharp.text.pdf.PdfReader(pdf).AcroFields;
             iTextSharp.text.pdf.PdfPkcs7 signature = fields.VerifySignature("signature");
             Assert.True(signature.Verify());
@@ -123,9 +130,8 @@ namespace FenveNor.Tests
             File.WriteAllBytes(Temp("old.pdf"), Pdf());
             // A certificate that cannot be read signs nothing and gives false.
             Assert.False(new CPDFSign().SignPDF_old(Temp("old.pdf"), Temp("none.pfx"), "x", "Lisboa", "Aprovado"));
-            Run("openssl", string.Format("req -x509 -newkey rsa:2048 -nodes -keyout {0} -out {1} -days 30 -subj /CN=Assinante", Temp("old-key.pem"), Temp("old-cert.pem")));
-            Run("openssl", string.Format("pkcs12 -export -legacy -in {0} -inkey {1} -out {2} -passout pass:segredo", Temp("old-cert.pem"), Temp("old-key.pem"), Temp("old.pfx")));
-            Exception ex = Assert.Throws<Exception>(() => new CPDFSign().SignPDF_old(Temp("old.pdf"), Temp("old.pfx"), "segredo", "Lisboa", "Aprovado"));
+            string pfx = Pfx("old");
+            Exception ex = Assert.Throws<Exception>(() => new CPDFSign().SignPDF_old(Temp("old.pdf"), pfx, "segredo", "Lisboa", "Aprovado"));
             Assert.Equal("Erro ao Guardar Ficheiro!", ex.Message);
         }
 
